@@ -5,7 +5,6 @@ using Microsoft.LightSwitch;
 using Microsoft.LightSwitch.Details;
 using Microsoft.LightSwitch.Framework;
 using Microsoft.LightSwitch.Model;
-using Microsoft.LightSwitch.Security.Server;
 using Microsoft.LightSwitch.Server;
 using Microsoft.LightSwitch.Threading;
 using Microsoft.LightSwitch.Validation;
