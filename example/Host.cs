@@ -72,7 +72,11 @@ namespace Example
             IDataWorkspace workspace = this.OpenContext().DataWorkspace;
             LightSwitchApplication.Implementation.Order order = LightSwitchApplication.Implementation.Order.CreateOrder(0, null, date, status, customerId);
             LightSwitchApplication.Implementation.OrderDetail line = LightSwitchApplication.Implementation.OrderDetail.CreateOrderDetail(0, null, quantity, 0, 0);
-            line.Product = LightSwitchApplication.Implementation.Product.CreateProduct(0, null, product, price, weight);
+            LightSwitchApplication.Implementation.Product item = (LightSwitchApplication.Implementation.Product)this.Requests.CreateObject(workspace, typeof(LightSwitchApplication.Implementation.Product));
+            item.ProductName = product;
+            item.ProductPrice = price;
+            item.ProductWeight = weight;
+            line.Product = item;
             line.Order = order;
             this.Requests.Add(workspace, order);
             this.Requests.SaveChanges(workspace);

@@ -165,6 +165,12 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
             return this.GetImplementation(dataWorkspace).AddNew<T>();
         }
 
+        /// <summary>An object of the implementation type that a request's property or parameter asks for.</summary>
+        public object CreateObject(IDataWorkspace dataWorkspace, Type type)
+        {
+            return this.GetImplementation(dataWorkspace).CreateObject(type);
+        }
+
         public void Add(IDataWorkspace dataWorkspace, IEntityImplementation entity)
         {
             this.GetImplementation(dataWorkspace).Add(entity);
@@ -218,7 +224,7 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
 
         protected abstract IEntityImplementation CreateEntityImplementation<T>();
 
-        protected virtual object CreateObject(Type type)
+        protected internal virtual object CreateObject(Type type)
         {
             return Activator.CreateInstance(type);
         }
