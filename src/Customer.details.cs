@@ -213,10 +213,9 @@ namespace LightSwitchApplication
             }
             private static bool __Customer_AllowSaveWithErrors(Customer e)
             {
-                bool allowSave = false;
                 // This always returns false, so a customer that has any validation error is
                 // refused at save. Returning true would let invalid customers be stored.
-                return allowSave;
+                return false;
             }
             static DetailsClass()
             {
@@ -356,17 +355,8 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _Id_ComputeIsReadOnly(Customer e)
                 {
-					// The flag is fixed at false, so this method always returns false and Id is
-					// never marked read-only by this check.
-					bool isReadOnly = false;
-					if (isReadOnly == true)
-					{
-						return true;
-					}
-					else
-					{
-                        return false;
-                    }
+                    // This always returns false, so Id is never marked read-only by this check.
+                    return false;
                 }
                 
                 /// <summary>
@@ -416,17 +406,9 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _RowVersion_ComputeIsReadOnly(Customer e)
                 {
-					// The flag is fixed at false, so RowVersion is reported as editable. A caller
-					// may therefore overwrite the concurrency token.
-					bool isReadOnly = false;
-					if (isReadOnly == true)
-					{
-						return true;
-					}
-					else
-					{
-                        return false;
-                    }
+                    // This always returns false, so RowVersion is reported as editable. A caller
+                    // may therefore overwrite the concurrency token.
+                    return false;
                 }
                 
                 /// <summary>
@@ -473,16 +455,8 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _ContactName_ComputeIsReadOnly(Customer e)
                 {
-					// The flag is fixed at false, so ContactName is always editable.
-					bool isReadOnly = false;
-					if (isReadOnly == true)
-					{
-						return true;
-					}
-					else
-					{
-                        return false;
-                    }
+                    // This always returns false, so ContactName is always editable.
+                    return false;
                 }
                 
                 /// <summary>
@@ -527,16 +501,8 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _ContactEmail_ComputeIsReadOnly(Customer e)
                 {
-					// The flag is fixed at false, so ContactEmail is always editable.
-					bool isReadOnly = false;
-					if (isReadOnly == true)
-					{
-						return true;
-					}
-					else
-					{
-                        return false;
-                    }
+                    // This always returns false, so ContactEmail is always editable.
+                    return false;
                 }
                 
                 /// <summary>
